@@ -13,10 +13,10 @@ namespace BindingListDemoConsole
             CollectionManager mgr = CollectionManager.Instance;
             // Main returns right after Start; the process stays alive because a new Thread is a
             // foreground thread unless IsBackground is set, and the loop never exits.
-            Thread checkMessagesThread = new Thread(ChangeCollectionValues);
-            checkMessagesThread.Name = "Check for last message received";
-            checkMessagesThread.Priority = ThreadPriority.Lowest;
-            checkMessagesThread.Start();
+            Thread changeValuesThread = new Thread(ChangeCollectionValues);
+            changeValuesThread.Name = "Change collection values";
+            changeValuesThread.Priority = ThreadPriority.Lowest;
+            changeValuesThread.Start();
         }
 
         static void ChangeCollectionValues()
