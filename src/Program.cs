@@ -10,7 +10,6 @@ namespace BindingListDemoConsole
         {
             Console.WriteLine("Starting...");
 
-            CollectionManager mgr = CollectionManager.Instance;
             // Main returns right after Start; the process stays alive because a new Thread is a
             // foreground thread unless IsBackground is set, and the loop never exits.
             Thread changeValuesThread = new Thread(ChangeCollectionValues);
